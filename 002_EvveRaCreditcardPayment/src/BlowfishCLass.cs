@@ -3,15 +3,15 @@ namespace EvveRa.CreditcardPayment
     public class BlowfishCLass
     {
         [Microsoft.Dynamics.Framework.UI.Extensibility.ApplicationVisible]
-        private string EncryptNAV(string key, string data)
+        public string EncryptNAV(string key, string data)
         {
-            return data;
+            return new org.jivesoftware.util.Blowfish(key).encryptString(data);
         }
 
         [Microsoft.Dynamics.Framework.UI.Extensibility.ApplicationVisible]
-        private string DecryptNAV(string key, string data)
+        public string DecryptNAV(string key, string data)
         {
-            return data;
+            return new org.jivesoftware.util.Blowfish(key).decryptString(data);
         }
     }
 }
